@@ -1,4 +1,6 @@
 namespace OpcEX.Config.Schemas.DefaultValue {
+    using OpcEX.Config.Schemas.TagConfig;
+    
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://Peltetro/OPCEx/2006/TagConfig")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://Peltetro/OPCEx/2006/TagConfig", IsNullable=false)]
     [System.Serializable()]
@@ -249,6 +251,74 @@ namespace OpcEX.Config.Schemas.DefaultValue {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public eAnalogSimulation Simulation {
+            get {
+                return this.simulationField;
+            }
+            set {
+                this.simulationField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public ushort ScanCycle {
+            get {
+                return this.scanCycleField;
+            }
+            set {
+                this.scanCycleField = value;
+            }
+        }
+    }
+    
+    [System.Serializable()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://Peltetro/OPCEx/2006/TagConfig")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class tDigitalParam {
+        
+        private string openLabelField;
+        
+        private string closeLabelField;
+        
+        private eInverse inverseField;
+        
+        private eDigitalSimulation simulationField;
+        
+        private ushort scanCycleField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string OpenLabel {
+            get {
+                return this.openLabelField;
+            }
+            set {
+                this.openLabelField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string CloseLabel {
+            get {
+                return this.closeLabelField;
+            }
+            set {
+                this.closeLabelField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public eInverse Inverse {
+            get {
+                return this.inverseField;
+            }
+            set {
+                this.inverseField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public eDigitalSimulation Simulation {
             get {
                 return this.simulationField;
             }

@@ -958,4 +958,250 @@ namespace OpcEX.Config.Schemas.TagConfig {
             }
         }
     }
+    
+    [System.Serializable()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://Peltetro/OPCEx/2006/TagConfig")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(tLevel1TagGroup))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(tLevel2TagGroup))]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public abstract partial class tGroupBase {
+        
+        private string nameField;
+        
+        private bool enableField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public bool Enable {
+            get {
+                return this.enableField;
+            }
+            set {
+                this.enableField = value;
+            }
+        }
+    }
+    
+    [System.Serializable()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://Peltetro/OPCEx/2006/TagConfig")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(tLevel1SymbolTagGroup))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(tLevel2SymbolTagGroup))]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public abstract partial class tSymbolGroupBase {
+        
+        private string nameField;
+        
+        private bool enableField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public bool Enable {
+            get {
+                return this.enableField;
+            }
+            set {
+                this.enableField = value;
+            }
+        }
+    }
+    
+    [System.Serializable()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://Peltetro/OPCEx/2006/TagConfig")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class tSymbolSheet {
+        
+        private tLevel1SymbolTagGroup[] tagGroupField;
+        
+        private tAnalogSymbolTag[] analogTagField;
+        
+        private tDigitalSymbolTag[] digitalTagField;
+        
+        private tStringSymbolTag[] stringTagField;
+        
+        private string nameField;
+        
+        private bool enableField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("TagGroup")]
+        public tLevel1SymbolTagGroup[] TagGroup {
+            get {
+                return this.tagGroupField;
+            }
+            set {
+                this.tagGroupField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("AnalogTag")]
+        public tAnalogSymbolTag[] AnalogTag {
+            get {
+                return this.analogTagField;
+            }
+            set {
+                this.analogTagField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("DigitalTag")]
+        public tDigitalSymbolTag[] DigitalTag {
+            get {
+                return this.digitalTagField;
+            }
+            set {
+                this.digitalTagField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("StringTag")]
+        public tStringSymbolTag[] StringTag {
+            get {
+                return this.stringTagField;
+            }
+            set {
+                this.stringTagField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public bool Enable {
+            get {
+                return this.enableField;
+            }
+            set {
+                this.enableField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.Serializable()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://Peltetro/OPCEx/2006/TagConfig")]
+    public enum eAnalogDataType {
+        
+        SignedWord,
+        
+        UnsignedWord,
+        
+        HEXWord,
+        
+        BCDWord,
+        
+        SignedDWord,
+        
+        UnsignedDWord,
+        
+        HEXDWord,
+        
+        BCDDWord,
+        
+        Float,
+        
+        Double,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.Serializable()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://Peltetro/OPCEx/2006/TagConfig")]
+    public enum eDigitalDataType {
+        
+        Bit,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.Serializable()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://Peltetro/OPCEx/2006/TagConfig")]
+    public enum eStringDataType {
+        
+        String,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.Serializable()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://Peltetro/OPCEx/2006/TagConfig")]
+    public enum eSignalCondition {
+        
+        None,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.Serializable()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://Peltetro/OPCEx/2006/TagConfig")]
+    public enum eAnalogSimulation {
+        
+        None,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.Serializable()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://Peltetro/OPCEx/2006/TagConfig")]
+    public enum eDigitalSimulation {
+        
+        None,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.Serializable()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://Peltetro/OPCEx/2006/TagConfig")]
+    public enum eStringSimulation {
+        
+        None,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.Serializable()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://Peltetro/OPCEx/2006/TagConfig")]
+    public enum eInverse {
+        
+        None,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.Serializable()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://Peltetro/OPCEx/2006/TagConfig")]
+    public enum eGPLocalDevice {
+        
+        None,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.Serializable()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://Peltetro/OPCEx/2006/TagConfig")]
+    public enum eProServerEXLocalDevice {
+        
+        None,
+    }
 }
