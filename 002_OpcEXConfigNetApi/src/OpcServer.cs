@@ -32,6 +32,7 @@ namespace OpcEX.Config.NetApi
             get
             {
                 RegistryKey key = null;
+                Process[] processList = new Process[0];
                 try
                 {
                     // Get the executable file path of the OPC Server
@@ -55,7 +56,7 @@ namespace OpcEX.Config.NetApi
                     string opcServerName = Path.GetFileNameWithoutExtension(opcServerPath);
                     // Process lookup uses the file name without extension, for example a path
                     // ending in "Srv.exe" matches processes named "Srv".
-                    Process[] processList = Process.GetProcessesByName(opcServerName);
+                    processList = Process.GetProcessesByName(opcServerName);
                     foreach (Process process in processList)
                     {
                         // MainModule.FileName is the full image path, so only a process started
@@ -76,6 +77,12 @@ namespace OpcEX.Config.NetApi
                     if (key != null)
                     {
                         key.Close();
+                    }
+                    // Releases the native handles of every process looked up, the matching one
+                    // included.
+                    foreach (Process process in processList)
+                    {
+                        process.Dispose();
                     }
                 }
             }
