@@ -4,7 +4,6 @@ using System;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
 using System.Collections;
-#pragma warning disable 108
 namespace SymbolIconLib
 {
     // Event provider helper class for SymbolIconLib.SymbolTreeBox     
