@@ -152,7 +152,7 @@ namespace OpcEX.Config.NetApi
             // The cast runs QueryInterface on the COM object; null means the server does not
             // implement IPeltetroShutdown, and the message then comes from a localized resource.
             IPeltetroShutdown target = _opcServer as IPeltetroShutdown;
-            if (target == (IPeltetroShutdown)null)
+            if (target == null)
             {
                 // When the IPeltetroShutdown is not supported.
                 string message = GetStringResource("IPeltetroShutdownIsNotSupported");

@@ -37,7 +37,7 @@ namespace SymbolIconLib
             m_ConnectionPointContainer.FindConnectionPoint(ref DIID__SymbolTreeBox_EventsGUID, out pConnectionPoint);
         
             // Store the connection point.
-            m_ConnectionPoint = (IConnectionPoint) pConnectionPoint;
+            m_ConnectionPoint = pConnectionPoint;
         
             // Initialize Event Sink Helper Array        
             m_aEventSinkHelpers = new ArrayList();    
@@ -364,7 +364,7 @@ namespace SymbolIconLib
             m_ConnectionPointContainer.FindConnectionPoint(ref DIID__NumericUpDown_EventsGUID, out pConnectionPoint);
         
             // Store the connection point.
-            m_ConnectionPoint = (IConnectionPoint) pConnectionPoint;
+            m_ConnectionPoint = pConnectionPoint;
         
             // Initialize Event Sink Helper Array        
             m_aEventSinkHelpers = new ArrayList();    
@@ -503,7 +503,7 @@ namespace SymbolIconLib
             m_ConnectionPointContainer.FindConnectionPoint(ref DIID__MachineListBox_EventsGUID, out pConnectionPoint);
         
             // Store the connection point.
-            m_ConnectionPoint = (IConnectionPoint) pConnectionPoint;
+            m_ConnectionPoint = pConnectionPoint;
         
             // Initialize Event Sink Helper Array        
             m_aEventSinkHelpers = new ArrayList();    
@@ -716,7 +716,7 @@ namespace SymbolIconLib
             m_ConnectionPointContainer.FindConnectionPoint(ref DIID__NodeListBox_EventsGUID, out pConnectionPoint);
         
             // Store the connection point.
-            m_ConnectionPoint = (IConnectionPoint) pConnectionPoint;
+            m_ConnectionPoint = pConnectionPoint;
         
             // Initialize Event Sink Helper Array        
             m_aEventSinkHelpers = new ArrayList();    
@@ -929,7 +929,7 @@ namespace SymbolIconLib
             m_ConnectionPointContainer.FindConnectionPoint(ref DIID__DataTypeTextBox_EventsGUID, out pConnectionPoint);
         
             // Store the connection point.
-            m_ConnectionPoint = (IConnectionPoint) pConnectionPoint;
+            m_ConnectionPoint = pConnectionPoint;
         
             // Initialize Event Sink Helper Array        
             m_aEventSinkHelpers = new ArrayList();    
